@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 
 namespace TorsaLio
 {
@@ -10,10 +11,10 @@ namespace TorsaLio
 	public class AppTexts
 	{
 		/// <summary>
-		/// Resolved once from the current directory at first use; if the working directory differs
-		/// from the program's folder, the file is looked for there instead.
+		/// Resolved once at first use from the program's own folder, so the file is found whatever
+		/// the working directory.
 		/// </summary>
-		private static string configurationFile = Environment.CurrentDirectory + "\\NovaSynoDex.config";
+		private static string configurationFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NovaSynoDex.config");
 
 		public static string GetText(string key)
 		{

@@ -352,12 +352,11 @@ namespace TorsaLio
 
 
                     // When the block would overrun the shortened list, every row is inserted at
-                    // GLOBAL_OPTION - length. Inserting one row after another at the same index
-                    // puts later rows in front of earlier ones. For example, with 10 rows, 3
-                    // checked and a target of 8, 7 rows remain after removal and each checked row
-                    // goes in at index 5.
+                    // GLOBAL_OPTION - length, last row first, so the rows keep their order. For
+                    // example, with 10 rows, 3 checked and a target of 8, 7 rows remain after
+                    // removal and the checked rows go in at index 5.
                     if (GLOBAL_OPTION + chnlArray.Length > listView1.Items.Count)
-                        foreach (ListViewItem lstTmp in chnlArray)
+                        foreach (ListViewItem lstTmp in chnlArray.Reverse())
                         {
                             listView1.Items.Insert(GLOBAL_OPTION - chnlArray.Length, lstTmp);
                         }
@@ -478,7 +477,7 @@ namespace TorsaLio
 
         private void ms1_1_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "SynoDex Files (*.sdx|*.sdx|All files (*.*)|*.*";
+            openFileDialog1.Filter = "SynoDex Files (*.sdx)|*.sdx|All files (*.*)|*.*";
             openFileDialog1.FileName = "";
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -517,7 +516,7 @@ namespace TorsaLio
                 return;
             }
 
-            saveFileDialog1.Filter = "SynoDex Files (*.sdx|*.sdx|All files (*.*)|*.*";
+            saveFileDialog1.Filter = "SynoDex Files (*.sdx)|*.sdx|All files (*.*)|*.*";
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
