@@ -6,7 +6,6 @@ namespace TorsaLio.Properties
     internal class Resources
     {
         private static System.Resources.ResourceManager resourceMan;
-        private static System.Globalization.CultureInfo resourceCulture;
 
         internal static System.Resources.ResourceManager ResourceManager
         {
@@ -20,52 +19,52 @@ namespace TorsaLio.Properties
 
         internal static System.Drawing.Bitmap MultiSelect
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("MultiSelect", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("MultiSelect"); }
         }
 
         internal static System.Drawing.Bitmap FillUp
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("FillUp", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("FillUp"); }
         }
 
         internal static System.Drawing.Bitmap FillDown
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("FillDown", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("FillDown"); }
         }
 
         internal static System.Drawing.Bitmap Delete
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Delete", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Delete"); }
         }
 
         internal static System.Drawing.Bitmap DeleteTable
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("DeleteTable", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("DeleteTable"); }
         }
 
         internal static System.Drawing.Bitmap BringForward
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("BringForward", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("BringForward"); }
         }
 
         internal static System.Drawing.Bitmap BringToFront
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("BringToFront", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("BringToFront"); }
         }
 
         internal static System.Drawing.Bitmap Conflict
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Conflict", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Conflict"); }
         }
 
         internal static System.Drawing.Bitmap EditTable
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("EditTable", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("EditTable"); }
         }
 
         internal static System.Drawing.Bitmap Parameters
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Parameters", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Parameters"); }
         }
     }
 }
