@@ -90,28 +90,35 @@ namespace TorsaLio.Tests
 
         /// <summary>
         /// Runs act while a timer answers each modal form that opens from now on: a message box is
-        /// read and closed, any other form gets the next answer. Returns the messages, in the order shown.
+        /// read and closed, any other form gets the next answer. A form is answered from the tick
+        /// after the one that first sees it shown, and a message box is closed on each tick until
+        /// it is gone, since a close that comes while a form is still opening is lost. Returns the
+        /// messages, in the order shown.
         /// </summary>
         public static List<string> Run(Action act, params Action<Form>[] answers)
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
-            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            HashSet<Form> shown = new HashSet<Form>();
+            HashSet<Form> answered = new HashSet<Form>();
             List<string> messages = new List<string>();
             Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToList())
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !before.Contains(f) && !shown.Add(f)).ToList())
                 {
                     FieldInfo text = dialog.GetType().GetField("msgbox_text", Private);
+                    bool first = answered.Add(dialog);
                     try
                     {
                         if (text != null)
                         {
-                            messages.Add((string)text.GetValue(dialog));
+                            if (first)
+                                messages.Add((string)text.GetValue(dialog));
                             dialog.Close();
                         }
-                        else
+                        else if (first)
                             queue.Dequeue()(dialog);
                     }
                     catch (Exception ex)
