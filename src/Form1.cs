@@ -352,13 +352,13 @@ namespace TorsaLio
 
 
                     // When the block would overrun the shortened list, every row is inserted at
-                    // GLOBAL_OPTION - length, last row first, so the rows keep their order. For
-                    // example, with 10 rows, 3 checked and a target of 8, 7 rows remain after
-                    // removal and the checked rows go in at index 5.
+                    // GLOBAL_OPTION - length, or at the top when that is below 0, last row first,
+                    // so the rows keep their order. For example, with 10 rows, 3 checked and a
+                    // target of 8, 7 rows remain after removal and the checked rows go in at index 5.
                     if (GLOBAL_OPTION + chnlArray.Length > listView1.Items.Count)
                         foreach (ListViewItem lstTmp in chnlArray.Reverse())
                         {
-                            listView1.Items.Insert(GLOBAL_OPTION - chnlArray.Length, lstTmp);
+                            listView1.Items.Insert(Math.Max(0, GLOBAL_OPTION - chnlArray.Length), lstTmp);
                         }
                     else
                         for (int i = chnlArray.Length; i > 0; i--)
@@ -405,7 +405,7 @@ namespace TorsaLio
             listView1.Items.RemoveAt(b);
             listView1.Items.Insert(b, (ListViewItem)itemClone);
 
-            listView1.Items[a].Selected = true;
+            listView1.Items[b].Selected = true;
             UpdateChannelOrder();
         }
 

@@ -47,8 +47,8 @@ namespace TorsaLio
             {
                 listView1.Items.Clear();
                 string[] lines = System.IO.File.ReadAllLines(openFileDialog1.FileName, Encoding.Default);
-                // The last line of the file is never loaded; the loop stops at Length - 1, so a
-                // one-line file gives an empty list.
+                // The loop stops before the final line: as in Form1, a .sdx file ends with a lone
+                // NUL character after the last newline, which reads back as one extra line.
                 for (int k = 0; k < lines.Length - 1; k++)
                 {
                     SynoDexLine synoDexLine = new SynoDexLine();

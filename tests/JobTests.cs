@@ -159,7 +159,7 @@ namespace TorsaLio.Tests
         }
 
         [Fact]
-        public void MoveTickedTo_KeepsTheirOrder_InsideAndNearTheEnd()
+        public void MoveTickedTo_KeepsTheirOrder_InsideNearTheEndAndBeforeTheTop()
         {
             using (Form1 form1 = Ui.Start(Ten))
             {
@@ -173,6 +173,11 @@ namespace TorsaLio.Tests
                     list.Items[i].Checked = true;
                 Ui.Run(() => Ui.Click(form1, "tsb7"), Ui.Position(1));
                 Assert.Equal(new[] { "C2", "C4", "C1", "C5", "C6", "C7", "C8", "C3", "C9", "C10" }, Ui.Names(list));
+
+                foreach (int i in new[] { 5, 6, 7, 8, 9 })
+                    list.Items[i].Checked = true;
+                Ui.Run(() => Ui.Click(form1, "tsb7"), Ui.Position(2));
+                Assert.Equal(new[] { "C7", "C8", "C3", "C9", "C10", "C2", "C4", "C1", "C5", "C6" }, Ui.Names(list));
             }
         }
 
