@@ -173,11 +173,9 @@ namespace TorsaLio
             listView2.Items.Clear();
             listView3.Items.Clear();
 
-            SynoDexLine sdxLine = new SynoDexLine();
-
             // Every row in listView1 carries its parsed SynoDexLine in Tag. Load, rename and this
             // view all depend on that.
-            sdxLine = (SynoDexLine)listView1.SelectedItems[0].Tag;
+            SynoDexLine sdxLine = (SynoDexLine)listView1.SelectedItems[0].Tag;
 
             InsertChannelInfo(AppTexts.GetText("T122"), sdxLine.SatelliteName);
             InsertChannelInfo(AppTexts.GetText("T123"), sdxLine.ChannelName);
@@ -275,9 +273,9 @@ namespace TorsaLio
         {
             // CheckedItems is a live view, so removing items inside this loop changes the
             // collection it walks.
-            foreach (object itemChecked in listView1.CheckedItems)
+            foreach (ListViewItem itemChecked in listView1.CheckedItems)
             {
-                ((ListViewItem)itemChecked).Remove();
+                itemChecked.Remove();
             }
 
             UpdateChannelOrder();
@@ -492,8 +490,7 @@ namespace TorsaLio
                 // line.
                 for (int i = 0; i < textLine.Length - 1; i++)
                 {
-                    SynoDexLine sdxLine = new SynoDexLine();
-                    sdxLine = SynoDex.GetLine(textLine[i]);
+                    SynoDexLine sdxLine = SynoDex.GetLine(textLine[i]);
                     // The unparsed line is kept so that saving writes each channel back exactly as
                     // it was read, apart from renames.
                     sdxLine.RawLine = textLine[i];
@@ -526,9 +523,9 @@ namespace TorsaLio
                     {
                         // Rows are written in their on-screen order, so reordering in listView1 is
                         // what changes the saved channel order.
-                        foreach (var item in listView1.Items)
+                        foreach (ListViewItem item in listView1.Items)
                         {
-                            streamWriter.WriteLine(((SynoDexLine)((ListViewItem)item).Tag).RawLine);
+                            streamWriter.WriteLine(((SynoDexLine)item.Tag).RawLine);
                         }
                         // A single NUL character with no newline closes the file. The loader skips
                         // this final line.

@@ -46,15 +46,12 @@ namespace TorsaLio
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 listView1.Items.Clear();
-                string[] lines = System.IO.File.ReadAllLines(openFileDialog1.FileName, Encoding.Default);
+                string[] lines = File.ReadAllLines(openFileDialog1.FileName, Encoding.Default);
                 // The loop stops before the final line: as in Form1, a .sdx file ends with a lone
                 // NUL character after the last newline, which reads back as one extra line.
                 for (int k = 0; k < lines.Length - 1; k++)
                 {
-                    SynoDexLine synoDexLine = new SynoDexLine();
-                    // The new instance from the line above is discarded; GetLine supplies the
-                    // object kept in Tag.
-                    synoDexLine = SynoDex.GetLine(lines[k]);
+                    SynoDexLine synoDexLine = SynoDex.GetLine(lines[k]);
                     synoDexLine.RawLine = lines[k];
                     ListViewItem item = new ListViewItem();
                     item.Tag = synoDexLine;
@@ -88,7 +85,7 @@ namespace TorsaLio
                 // Matching is case-insensitive substring search on the channel name column. The
                 // query is lazy, so each Count() below re-runs it over a snapshot taken at that
                 // moment.
-                IEnumerable<ListViewItem> x = from ListViewItem item in listView1.Items.Cast<ListViewItem>().ToList() where item.SubItems[1].Text.ToLower().Contains(textBox1.Text.ToLower()) select item;
+                IEnumerable<ListViewItem> x = from item in listView1.Items.Cast<ListViewItem>().ToList() where item.SubItems[1].Text.ToLower().Contains(textBox1.Text.ToLower()) select item;
                 foreach (var item in x)
                 {
                     item.Checked = true;
