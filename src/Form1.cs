@@ -584,13 +584,13 @@ namespace TorsaLio
 
         /// <summary>
         /// Switches between the narrow channel list only and the wide layout with the parameter
-        /// panes. 715 equals the form's MaximumSize width.
+        /// panes, as wide as the form may grow.
         /// </summary>
         private void tsb10_Click(object sender, EventArgs e)
         {
             if (!showChannelParameters)
             {
-                this.Width = 715;
+                this.Width = this.MaximumSize.Width;
                 showChannelParameters = true;
                 return;
             }
