@@ -421,9 +421,9 @@ namespace TorsaLio
                 return;
 
             // The raw line is rewritten as well as ChannelName because saving writes only RawLine.
-            var encData = SynoDex.ChannelNameRename(((SynoDexLine)listView1.SelectedItems[0].Tag).RawLine, GLOBAL_OPTION_TEXT);
+            var renamedLine = SynoDex.ChannelNameRename(((SynoDexLine)listView1.SelectedItems[0].Tag).RawLine, GLOBAL_OPTION_TEXT);
 
-            ((SynoDexLine)listView1.SelectedItems[0].Tag).RawLine = encData;
+            ((SynoDexLine)listView1.SelectedItems[0].Tag).RawLine = renamedLine;
             ((SynoDexLine)listView1.SelectedItems[0].Tag).ChannelName = GLOBAL_OPTION_TEXT;
 
             listView1.SelectedItems[0].SubItems[1].Text = GLOBAL_OPTION_TEXT;

@@ -85,18 +85,18 @@ namespace TorsaLio
                 // Matching is case-insensitive substring search on the channel name column. The
                 // query is lazy, so each Count() below re-runs it over a snapshot taken at that
                 // moment.
-                IEnumerable<ListViewItem> x = from item in listView1.Items.Cast<ListViewItem>().ToList() where item.SubItems[1].Text.ToLower().Contains(textBox1.Text.ToLower()) select item;
-                foreach (var item in x)
+                IEnumerable<ListViewItem> found = from item in listView1.Items.Cast<ListViewItem>().ToList() where item.SubItems[1].Text.ToLower().Contains(textBox1.Text.ToLower()) select item;
+                foreach (var item in found)
                 {
                     item.Checked = true;
                 }
-                if(x.Count()==0)
+                if(found.Count()==0)
                 {
                     MessageBox.Show(AppTexts.GetText("T142"), "Nova SynoDex");
                 }
-                if(x.Count()>0)
+                if(found.Count()>0)
                 {
-                    MessageBox.Show(x.Count().ToString() + " " + AppTexts.GetText("T143"), "Nova SynoDex");
+                    MessageBox.Show(found.Count().ToString() + " " + AppTexts.GetText("T143"), "Nova SynoDex");
                 }
             }
         }
@@ -130,25 +130,25 @@ namespace TorsaLio
            if(listView1.CheckedItems!=null && listView1.CheckedItems.Count>0)
            {
               ListViewItem[] checkedArray = listView1.CheckedItems.Cast<ListViewItem>().ToArray();
-              ListView x = (ListView)Form1.GLOBAL_FORM1.Controls["listView1"];
+              ListView mainList = (ListView)Form1.GLOBAL_FORM1.Controls["listView1"];
               // Inserting each item at index 0 in reverse order leaves the ticked channels at the
               // top of the main list in their original order.
               foreach (ListViewItem item in checkedArray.Reverse())
               {
-                ListViewItem item2 = new ListViewItem();
+                ListViewItem copy = new ListViewItem();
                 // The first subitem stays empty here; the loop below writes the position number
                 // into it.
-                item2.SubItems.Add(item.SubItems[1].Text);
-                item2.Tag = item.Tag;
+                copy.SubItems.Add(item.SubItems[1].Text);
+                copy.Tag = item.Tag;
                 // Copied channels arrive ticked in the main list.
-                item2.Checked = true;
-                x.Items.Insert(0,item2);
+                copy.Checked = true;
+                mainList.Items.Insert(0,copy);
               }
               // Renumbers the whole main list from 1, since every existing channel moved down by
               // the number of inserted items.
-              for(int i=0;i<x.Items.Count;i++)
+              for(int i=0;i<mainList.Items.Count;i++)
               {
-                x.Items[i].SubItems[0].Text=(i+1).ToString();
+                mainList.Items[i].SubItems[0].Text=(i+1).ToString();
               }
            }
            // The dialog closes even when nothing was ticked.

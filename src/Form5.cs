@@ -44,8 +44,8 @@ namespace TorsaLio
                 fileNames.Add(SynoDex.GetLine(lines[k]).ChannelName.Trim());
             }
 
-            ListView x = (ListView)Form1.GLOBAL_FORM1.Controls["listView1"];
-            List<string> listNames = x.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text.Trim()).ToList();
+            ListView mainList = (ListView)Form1.GLOBAL_FORM1.Controls["listView1"];
+            List<string> listNames = mainList.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text.Trim()).ToList();
 
             listBox1.Items.Clear();
             listBox2.Items.Clear();
