@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TorsaLio.Tests
 {
-    /// <summary>One test a job of jobs.md, through Form1 and the dialogs it opens.</summary>
+    /// <summary>One test for each task of the program, through Form1 and the dialogs it opens.</summary>
     public class JobTests
     {
         static readonly string[] Ten = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10" };

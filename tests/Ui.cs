@@ -15,7 +15,7 @@ namespace TorsaLio.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        /// <summary>One .sdx channel line, 127 characters, laid out as in sdx-layout.md.</summary>
+        /// <summary>One .sdx channel line, 127 characters, in the columns that SynoDex.GetLine reads.</summary>
         public static string Line(string name, string frequency = "011054000", string polarization = "H", string symbolRate = "27500")
         {
             string n = name.PadRight(20);
